@@ -26,9 +26,9 @@ public class PlayerInfoView : WindowView
 	public void SetExp(int exp, int totalNeed)
 	{
 		this.expLabel.text = string.Format("EXP  {0}/{1}", exp, totalNeed);
-		// Float casts avoid integer division, so 30/120 fills 0.25; a totalNeed of zero yields
+		// A float cast avoids integer division, so 30/120 fills 0.25; a totalNeed of zero yields
 		// Infinity or NaN, not an exception.
-		this.lvBar.value = (float)exp / (float)totalNeed;
+		this.lvBar.value = (float)exp / totalNeed;
 	}
 
 	public void SetName(string name)
